@@ -25,7 +25,6 @@ public class UIResizer : MonoBehaviour
 			
 			Rect cameraRect = uiCamera.pixelRect;
 			float width = cameraRect.width;
-			float height = cameraRect.height;
 			Vector3 t = this.mTrans.localScale;
 			// Uniform scale from camera pixel width: an 1000-pixel-wide camera with Width 500
 			// gives scale 2 on all axes.

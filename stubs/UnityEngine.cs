@@ -37,7 +37,7 @@ public struct Vector3
 
 public struct Rect
 {
-    public float width, height;
+    public float width;
 }
 
 public class Camera
